@@ -31,6 +31,11 @@ public class SceneButton :SDKComponent
         NotificationCenter.DefaultCenter.AddObserver(this, "shake");
     }
 
+    void Start()
+    {
+        LoadData(preData);
+    }
+
     public void shake()
     {
         GetComponent<UnlockAnimate>().shake();

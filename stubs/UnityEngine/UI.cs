@@ -1,0 +1,46 @@
+// Stand-in for UnityEngine.UI's Text, Image and Button and UnityEngine.Events' UnityEvent: plain
+// components that hold what a screen would draw. Nothing is rendered.
+using System.Collections.Generic;
+using UnityEngine.Events;
+
+namespace UnityEngine.UI
+{
+    public class Text : MonoBehaviour
+    {
+        public string text = "";
+    }
+
+    public class Image : MonoBehaviour
+    {
+        public Sprite sprite;
+        public Color color = Color.white;
+        public float fillAmount = 1;
+    }
+
+    public class Button : MonoBehaviour
+    {
+        public UnityEvent onClick = new UnityEvent();
+    }
+}
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+
+    public abstract class UnityEventBase { }
+
+    [System.Serializable]
+    public class UnityEvent : UnityEventBase
+    {
+        readonly List<UnityAction> listeners = new List<UnityAction>();
+
+        public void AddListener(UnityAction call) { listeners.Add(call); }
+        public void RemoveListener(UnityAction call) { listeners.Remove(call); }
+
+        public void Invoke()
+        {
+            foreach (UnityAction call in listeners.ToArray())
+                call();
+        }
+    }
+}
