@@ -171,25 +171,19 @@ namespace UnityEngine
             return type;
         }
 
-        // The loaded assemblies and those they reference, but the framework's own.
+        // The program's assemblies: those beside it that are built on this engine, and the engine.
         static IEnumerable<Assembly> ProgramAssemblies()
         {
-            Dictionary<string, Assembly> seen = new Dictionary<string, Assembly>();
-            Queue<Assembly> queue = new Queue<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
-            while (queue.Count > 0)
+            string engine = typeof(Object).Assembly.GetName().Name;
+            yield return typeof(Object).Assembly;
+            foreach (string file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
             {
-                Assembly a = queue.Dequeue();
-                string n = a.GetName().Name;
-                if (seen.ContainsKey(n) || n.StartsWith("System") || n.StartsWith("Microsoft") || n == "netstandard" || n == "mscorlib")
-                    continue;
-                seen[n] = a;
-                foreach (AssemblyName r in a.GetReferencedAssemblies())
-                {
-                    try { queue.Enqueue(Assembly.Load(r)); }
-                    catch (Exception) { }
-                }
+                Assembly assembly;
+                try { assembly = Assembly.Load(AssemblyName.GetAssemblyName(file)); }
+                catch (Exception) { continue; }
+                if (assembly.GetReferencedAssemblies().Any(r => r.Name == engine))
+                    yield return assembly;
             }
-            return seen.Values;
         }
     }
 }
