@@ -74,11 +74,10 @@ namespace UnityEngine
             foreach (Component c in go.components)
             {
                 FieldInfo field = FindField(c.GetType(), fieldName);
-                PropertyInfo property = field == null ? c.GetType().GetProperty(fieldName) : null;
-                Type type = field?.FieldType ?? property?.PropertyType;
-                if (type == null)
+                if (field == null)
                     continue;
-                Action<object> set = v => { if (field != null) field.SetValue(c, v); else property.SetValue(c, v); };
+                Type type = field.FieldType;
+                Action<object> set = v => field.SetValue(c, v);
                 if (typeof(Object).IsAssignableFrom(type))
                     references.Add(() => set(Reference(FindNamed(go, value, all), type)));
                 else if (typeof(IList).IsAssignableFrom(type) && type.IsGenericType)

@@ -59,14 +59,6 @@ namespace UnityEngine
             return (T)Instantiate((Object)original);
         }
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            T copy = Instantiate(original);
-            GameObject go = copy as GameObject ?? (copy as Component)?.gameObject;
-            go?.transform.SetParent(parent, false);
-            return copy;
-        }
-
         public static Object Instantiate(Object original)
         {
             if (original is GameObject go)
@@ -190,20 +182,6 @@ namespace UnityEngine
             return components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
         }
 
-        public T GetComponentInChildren<T>()
-        {
-            T own = GetComponent<T>();
-            if (own != null)
-                return own;
-            foreach (Transform child in transform.children)
-            {
-                T found = child.gameObject.GetComponentInChildren<T>();
-                if (found != null)
-                    return found;
-            }
-            return default(T);
-        }
-
         public void SendMessage(string methodName)
         {
             Messenger.Send(this, methodName, null, false);
@@ -233,19 +211,9 @@ namespace UnityEngine
             return owner.GetComponent<T>();
         }
 
-        public T GetComponentInChildren<T>()
-        {
-            return owner.GetComponentInChildren<T>();
-        }
-
         public void SendMessage(string methodName)
         {
             owner.SendMessage(methodName);
-        }
-
-        public void SendMessage(string methodName, object value)
-        {
-            owner.SendMessage(methodName, value);
         }
     }
 
@@ -281,13 +249,6 @@ namespace UnityEngine
         }
 
         public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
-
-        public int childCount { get { return children.Count; } }
-
-        public Transform GetChild(int index)
-        {
-            return children[index];
-        }
 
         public void SetParent(Transform newParent)
         {

@@ -8,23 +8,11 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public struct Scene
-    {
-        public string name { get; internal set; }
-    }
-
     public static class SceneManager
     {
         static readonly List<string> loadedScenes = new List<string>();
 
         internal static string activeSceneName { get { return loadedScenes.FirstOrDefault() ?? ""; } }
-
-        public static int sceneCount { get { return loadedScenes.Count; } }
-
-        public static Scene GetSceneAt(int index)
-        {
-            return new Scene { name = loadedScenes[index] };
-        }
 
         public static void LoadScene(string sceneName)
         {
