@@ -17,25 +17,22 @@ public class ModeNotificationObserver : MonoBehaviour
 public class ModeTests : GameTest
 {
     // The ModeSelect part of example/scene.layout, with the dialog parent and an observer.
+    const string ModeChildren = @"
+    title Text
+    unlockStateDescribleText Text
+    lockIcon
+    !playButton
+    !selected
+    unselected
+";
+
     const string Scene = @"
 FWindow
 Observer ModeNotificationObserver
 ModeSelect
   FreeMode ModeSelectButton modeName=FreeMode mode=FreeMode sceneName=ingame unLockItemKey=freeMode modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
-    title Text
-    unlockStateDescribleText Text
-    lockIcon
-    !playButton
-    !selected
-    unselected
-  SandMode ModeSelectButton modeName=SandMode mode=SandMode sceneName=ingame unLockItemKey=sandMode autoEnterModeAfterUnlock=true modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
-    title Text
-    unlockStateDescribleText Text
-    lockIcon
-    !playButton
-    !selected
-    unselected
-  !unLockType UnlockTypePanel
+" + ModeChildren + @"  SandMode ModeSelectButton modeName=SandMode mode=SandMode sceneName=ingame unLockItemKey=sandMode autoEnterModeAfterUnlock=true modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
+" + ModeChildren + @"  !unLockType UnlockTypePanel
 ";
 
     static List<string> Received { get { return Get<ModeNotificationObserver>("Observer").received; } }
