@@ -252,16 +252,9 @@ namespace UnityEngine
 
         public void SetParent(Transform newParent)
         {
-            SetParent(newParent, true);
-        }
-
-        public void SetParent(Transform newParent, bool worldPositionStays)
-        {
             parentTransform?.children.Remove(this);
             parentTransform = newParent;
             newParent?.children.Add(this);
-            if (!worldPositionStays)
-                position = (newParent == null ? Vector3.zero : newParent.position) + localPosition;
             if (newParent != null && gameObject.inScene && gameObject.activeInHierarchy)
                 Engine.Awaken(gameObject);
         }
