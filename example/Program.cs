@@ -42,7 +42,9 @@ static class Program
     static void Send(string objectName, string method, string value)
     {
         GameObject target = Engine.SceneObjects.Where(go => go.name == objectName).OrderBy(go => go.activeInHierarchy ? 0 : 1).FirstOrDefault();
-        if (target == null)
+        if (SDKComponent.IsCallback(method))
+            Console.WriteLine(method + " is the SDK's callback: only the SDK calls it");
+        else if (target == null)
             Console.WriteLine("No object named " + objectName);
         else if (value == null)
             target.SendMessage(method);

@@ -21,9 +21,5 @@ public class LevelData
         {
             return PlayerPrefs.GetInt(nowStarsPrefs, 0);
         }
-        set
-        {
-            PlayerPrefs.SetInt(nowStarsPrefs, value);
-        }
     }
 }

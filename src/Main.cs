@@ -15,7 +15,6 @@ public class Main
         if (sington == null)
         {
             sington = new Main();
-            GDEDataManager.Init();
         }
         return sington;
     }

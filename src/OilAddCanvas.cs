@@ -22,7 +22,6 @@ public class OilAddCanvas : SDKComponent
     public override void BuySucceeded()
     {
         ModeInfo.BoolToPlayerPrefsInt(ForEverOilPrefs, true);
-        PlayerPrefs.SetInt(OilAdder.GetSington().realMoneyBuy_Oil, 1);
     }
 
     public void Close()

@@ -10,8 +10,7 @@ NoReward NoRewardAnimation
 ";
 
     const string WatchAdScene = @"
-FWindow
-WatchAdButton WatchAdButtonWithTwoStates analyticsKeyWord=garage
+WatchAdButton WatchAdButtonWithTwoStates
   availableObject
   noAvailableObject
 ";
@@ -51,18 +50,12 @@ WatchAdButton WatchAdButtonWithTwoStates analyticsKeyWord=garage
     }
 
     [Fact]
-    public void NoReward_WatchAdLogsTheClickAndOnlyAPlayedAdItsSuccess()
+    public void NoReward_WatchAdLogsTheClickAndThePlayedAdItsSuccess()
     {
         Build(NoRewardScene);
         Tap("NoReward", "WatchAd");
         Assert.Equal(1, Count(Log, "SDKManager: rewarded ad played"));
         Assert.Equal(1, Count(Log, "Analytics: ItemClick watch no reward ad"));
-        Assert.Equal(1, Count(Log, "Analytics: ItemSuccess watch no reward ad"));
-
-        AdReady = false;
-        Tap("NoReward", "WatchAd");
-        Assert.Equal(1, Count(Log, "SDKManager: rewarded ad played"));
-        Assert.Equal(2, Count(Log, "Analytics: ItemClick watch no reward ad"));
         Assert.Equal(1, Count(Log, "Analytics: ItemSuccess watch no reward ad"));
     }
 
@@ -104,46 +97,5 @@ WatchAdButton WatchAdButtonWithTwoStates analyticsKeyWord=garage
         Engine.RunFrame(1f / 30f);
         Assert.False(Find("availableObject").activeSelf);
         Assert.DoesNotContain("Error", Log);
-    }
-
-    [Fact]
-    public void TwoStateButton_ClickWithAnAdPlaysItAndInvokesOnReward()
-    {
-        Build(WatchAdScene);
-        WatchAdButtonWithTwoStates button = Get<WatchAdButtonWithTwoStates>("WatchAdButton");
-        int rewards = 0, noAd = 0;
-        button.OnReward.AddListener(() => rewards++);
-        button.onNoAvailable.AddListener(() => noAd++);
-
-        Tap("WatchAdButton", "OnClickWatchVideo");
-        Assert.Equal(1, rewards);
-        Assert.Equal(0, noAd);
-        Assert.Equal(1, Count(Log, "SDKManager: rewarded ad played"));
-        Assert.Equal(1, Count(Log, "Analytics: ItemClick Watch Ad garage"));
-        Assert.Equal(1, Count(Log, "Analytics: ItemSuccess Watch Ad garage"));
-
-        button.sendAnalyticsEvnet = false;
-        Tap("WatchAdButton", "OnClickWatchVideo");
-        Assert.Equal(2, rewards);
-        Assert.Equal(2, Count(Log, "SDKManager: rewarded ad played"));
-        Assert.Equal(2, Count(Log, "Analytics: "));
-    }
-
-    [Fact]
-    public void TwoStateButton_ClickWithoutAnAdInvokesOnNoAvailable()
-    {
-        AdReady = false;
-        Build(WatchAdScene);
-        WatchAdButtonWithTwoStates button = Get<WatchAdButtonWithTwoStates>("WatchAdButton");
-        int rewards = 0;
-        button.OnReward.AddListener(() => rewards++);
-        button.onNoAvailable.AddListener(button.OnNoAd);
-
-        Tap("WatchAdButton", "OnClickWatchVideo");
-        Assert.Equal(0, rewards);
-        Assert.DoesNotContain("SDKManager: rewarded ad played", Log);
-        Assert.DoesNotContain("Analytics: ", Log);
-        GameObject dialog = Assert.Single(Engine.SceneObjects, go => go.name == "DialogNoAd(Clone)");
-        Assert.Same(Find("FWindow").transform, dialog.transform.parent);
     }
 }

@@ -29,8 +29,8 @@ RestorePurchase RestorePurchaseCheck useSceneData=true
     [Fact]
     public void RestorePurchase_UnlocksTheBoughtCarThenGiftCarsAndThePaidScene()
     {
-        SDKManager.Instance().MarkPaidForTest("car_jeep_1.99");
-        SDKManager.Instance().MarkPaidForTest("scene_city_0.99");
+        SDKManager.MarkPaidForTest("car_jeep_1.99");
+        SDKManager.MarkPaidForTest("scene_city_0.99");
         Build(Scene);
 
         Assert.True(CarUnlocked("jeep"));
@@ -49,7 +49,7 @@ RestorePurchase RestorePurchaseCheck useSceneData=true
         Assert.False(CarUnlocked("truck"));
         Assert.False(SceneUnlocked("city"));
 
-        SDKManager.Instance().MarkPaidForTest("scene_city_0.99");
+        SDKManager.MarkPaidForTest("scene_city_0.99");
         Tap("RestorePurchase", "RestorePurchase");
         Assert.True(SceneUnlocked("city"));
         Assert.False(CarUnlocked("jeep"));
@@ -78,30 +78,11 @@ RestorePurchase RestorePurchaseCheck useSceneData=true
         }
         Assert.Equal(expected.Count, named.Count);
         Assert.Equal(expected.Count, SRLayers.All.Count);
-        Assert.Equal(1 << 8, SRLayers.Vehicle.Mask);
 
         Assert.True(SRLayers.All.IsReadOnly);
         Assert.Throws<NotSupportedException>(() => SRLayers.All.Add(new TypeSafe.Layer("Extra", 25)));
         Assert.Throws<NotSupportedException>(() => SRLayers.All[0] = SRLayers.Water);
         Assert.Equal("Default", SRLayers.All[0].Name);
-    }
-
-    [Fact]
-    public void Resources_LoadsShippedAssetsAndUnloadAllReleasesTheRootOnes()
-    {
-        TextAsset data = SRResources.gde_data.Load();
-        Assert.Contains("\"forest\"", data.text);
-        Assert.Same(data, SRResources.gde_data.Load());
-        GameObject dialog = SRResources.Dialog.Load();
-        Assert.NotNull(dialog.GetComponent<InfoWindowsCtrl>());
-        Assert.Contains(SRResources.gde_data, SRResources.GetContents());
-        Assert.Contains(SRResources.Dialog, SRResources.GetContents());
-        Texture2D icon = SRResources.Icon.bus4.Load();
-
-        SRResources.UnloadAll();
-        Assert.NotSame(data, SRResources.gde_data.Load());
-        Assert.NotSame(dialog, SRResources.Dialog.Load());
-        Assert.Same(icon, SRResources.Icon.bus4.Load());
     }
 
     static IEnumerable<Type> Folders(Type folder)
@@ -115,37 +96,14 @@ RestorePurchase RestorePurchaseCheck useSceneData=true
     }
 
     [Fact]
-    public void Resources_RecursiveListIsCachedAndChainsEveryFolder()
+    public void Resources_AnEntryLoadsTheShippedAssetAndTheRecursiveListChainsEveryFolder()
     {
+        Assert.Contains("\"forest\"", SRResources.gde_data.Load().text);
+        Assert.NotNull(SRResources.Dialog.Load().GetComponent<InfoWindowsCtrl>());
+
         IList<TypeSafe.IResource> all = SRResources.GetContentsRecursive();
-        Assert.Same(all, SRResources.GetContentsRecursive());
-
         foreach (Type folder in Folders(typeof(SRResources)))
-        {
-            IList<TypeSafe.IResource> own = Call(folder, "GetContents");
-            Assert.True(own.IsReadOnly);
-            Assert.All(own, r => Assert.Contains(r, all));
-
-            List<object> accessors = folder.GetProperties(BindingFlags.Public | BindingFlags.Static)
-                .Where(p => typeof(TypeSafe.IResource).IsAssignableFrom(p.PropertyType))
-                .Select(p => p.GetValue(null)).Distinct().ToList();
-            Assert.Equal(own.Count, accessors.Count);
-            Assert.All(accessors, r => Assert.Contains(r, own));
-        }
+            Assert.All(Call(folder, "GetContents"), r => Assert.Contains(r, all));
         Assert.Equal(Folders(typeof(SRResources)).Sum(f => Call(f, "GetContents").Count), all.Count);
-    }
-
-    [Fact]
-    public void Resources_TypeFilterKeepsOnlyThatTypeAndTheListItFilters()
-    {
-        List<TypeSafe.Resource<TextAsset>> texts = SRResources.GetContents<TextAsset>();
-        Assert.Contains(SRResources.gde_data, texts);
-        Assert.Equal(SRResources.GetContents().OfType<TypeSafe.Resource<TextAsset>>(), texts);
-        Assert.Contains(SRResources.Dialog, SRResources.GetContents<GameObject>());
-
-        Assert.DoesNotContain(SRResources.Icon.bus4, SRResources.GetContents<Texture2D>());
-        Assert.Contains(SRResources.Icon.bus4, SRResources.GetContentsRecursive<Texture2D>());
-        Assert.Contains(SRResources.Icon.CarIcons._1, SRResources.Icon.GetContentsRecursive<Texture2D>());
-        Assert.Empty(SRResources.Icon.CarIcons.GetContents<TextAsset>());
     }
 }

@@ -11,7 +11,7 @@ public class DialogMessageTarget : MonoBehaviour
 
     void Yes() { received.Add("Yes"); }
     void No() { received.Add("No"); }
-    void Reward() { received.Add("Reward"); }
+    void watchADComplete() { received.Add("watchADComplete"); }
     void Back() { received.Add("Back"); }
 }
 
@@ -127,21 +127,19 @@ WatchAdButton WatchAdButtonWithTwoStates
     }
 
     [Fact]
-    public void OnWatchAd_WithAnAdSendsTheRewardThenTheBackcall()
+    public void OnWatchAd_WithAnAdSendsTheRewardThenTheBackcall_WithoutARewardDoesNothing()
     {
         Build(Scene);
-        InfoWindowsCtrl dialog = AddInfo("Watch an ad?", "Yes");
-        dialog.backcall = "Back";
-        Tap("Dialog(Clone)", "OnWatchAd");
-        Assert.DoesNotContain("rewarded ad played", Log);
-        Assert.Empty(Received);
-        Assert.Single(Dialogs());
-
-        dialog.watchadFunction = "Reward";
+        AddInfo("Watch an ad?", "Yes").backcall = "Back";
         Tap("Dialog(Clone)", "OnWatchAd");
         Assert.Equal(1, Count(Log, "SDKManager: rewarded ad played"));
-        Assert.Equal(new[] { "Reward", "Back" }, Received);
+        Assert.Equal(new[] { "watchADComplete", "Back" }, Received);
         Assert.Empty(Dialogs());
+
+        AddInfo("Watch an ad?", "Yes").watchadFunction = "";
+        Tap("Dialog(Clone)", "OnWatchAd");
+        Assert.Equal(1, Count(Log, "SDKManager: rewarded ad played"));
+        Assert.Single(Dialogs());
     }
 
     [Fact]
@@ -149,9 +147,7 @@ WatchAdButton WatchAdButtonWithTwoStates
     {
         Build(Scene);
         SDKManager.Instance().rewardAdLoaded = false;
-        InfoWindowsCtrl dialog = AddInfo("Watch an ad?", "Yes");
-        dialog.watchadFunction = "Reward";
-        dialog.backcall = "Back";
+        AddInfo("Watch an ad?", "Yes").backcall = "Back";
         Tap("Dialog(Clone)", "OnWatchAd");
 
         Assert.Equal(new[] { "Back" }, Received);

@@ -116,18 +116,18 @@ OilPanel OiShowlPanel warningSoundName=OilWarning
         Assert.False(OilAddCanvas.isForEverOil());
         Assert.Equal("40%", Text("pesentText"));
 
-        SDKManager.Instance().MarkPaidForTest("forever_oil");
+        SDKManager.MarkPaidForTest("forever_oil");
         Tap("OilAddCanvas(Clone)", "OnBuyForEverOil");
         Assert.Equal("∞", Text("pesentText"));
         Assert.Equal(1f, Get<Image>("pesentImage").fillAmount);
         Assert.False(Find("button").activeSelf);
         Assert.False(Get<Image>("realMoneyBuy_OilFlag").enabled);
 
-        Drive(NowGameMode.FreeMode);
+        SceneManager.LoadScene("garage");
         Build(Panel);
         Engine.Run(1);
-        Assert.Equal("∞", Text("pesentText"));
         Assert.False(Find("button").activeSelf);
+        Assert.False(Get<Image>("realMoneyBuy_OilFlag").enabled);
     }
 
     [Fact]

@@ -17,7 +17,7 @@ MapView MapViewInfo
   !lockMark
 MapSelect
 " + string.Concat(new[] { "forest", "desert", "snow", "city" }.Select(key => $@"
-  {key} SceneButton UnlockAnimate preData={key}
+  {key} SceneButton UnlockAnimate preData={key} watchButton={key}Watch
     sceneName Text
     needCoin Text
     needMoney Text
@@ -26,7 +26,9 @@ MapSelect
     !outLine Image
     buyButton
     buyButton2
-    watchButton
+    {key}Watch WatchAdButtonWithTwoStates OnReward={key}.watchADComplete onNoAvailable={key}.WhyNoAd
+      availableObject
+      noAvailableObject
     !taptoenter UnlockAnimate"));
 
     static readonly Vector3 Anchor1 = new Vector3(10f, 20f, 0f);
@@ -172,23 +174,35 @@ MapSelect
     }
 
     [Fact]
-    public void RewardedAdAndWatchAdComplete_UnlockTheLocation_WhyNoAdExplains()
+    public void WatchButton_UnlocksTheLocationByItsAd_WithoutAnAdWhyNoAdExplains()
     {
         BuildMap();
 
-        Tap("snow", "WhyNoAd");
-        Assert.Equal("No Ad Available\n PLEASE CHECK YOUR INTERNET CONNECTION", Get<InfoWindowsCtrl>("Dialog(Clone)").info.text);
-        Assert.False(Unlocked("snow"));
-
-        SDKManager.Instance().WatchRewardAd(Button("snow"));
-        Engine.RunFrame(1f / 30f);
+        Tap("snowWatch", "OnClickWatchVideo");
+        Assert.Contains("Analytics: ItemClick Watch Ad", Log);
         Assert.Contains("SDKManager: rewarded ad played", Log);
+        Assert.Contains("Analytics: ItemSuccess Watch Ad", Log);
         AssertSelectedAndUnlocked("snow");
         Assert.Equal("SNOW", Get<MapViewInfo>("MapView").mapName.text);
 
-        Tap("city", "watchADComplete");
-        AssertSelectedAndUnlocked("city");
-        Assert.False(Button("snow").outLine.gameObject.activeSelf);
+        SDKManager.Instance().rewardAdLoaded = false;
+        Engine.RunFrame(1f / 30f);
+        Tap("cityWatch", "OnClickWatchVideo");
+        Assert.Equal("No Ad Available\n PLEASE CHECK YOUR INTERNET CONNECTION", Get<InfoWindowsCtrl>("Dialog(Clone)").info.text);
+        Assert.False(Unlocked("city"));
+    }
+
+    [Fact]
+    public void TooFewCoinsDialog_WatchButtonUnlocksTheLocationByAnAd()
+    {
+        BuildMap();
+        Tap("desert", "OnBuy");
+        Tap("Dialog(Clone)", "PlayButton2");
+        Tap("Dialog(Clone)", "OnWatchAd");
+
+        Assert.Contains("SDKManager: rewarded ad played", Log);
+        AssertSelectedAndUnlocked("desert");
+        Assert.DoesNotContain(Engine.SceneObjects, go => go.name == "Dialog(Clone)");
     }
 
     [Fact]
@@ -202,7 +216,7 @@ MapSelect
         Assert.Equal("forest", User.nowScene);
         Assert.True(Button("city").lockImage.gameObject.activeSelf);
 
-        SDKManager.Instance().MarkPaidForTest("scene_city_0.99");
+        SDKManager.MarkPaidForTest("scene_city_0.99");
         Tap("city", "OnBuyByRealMoney");
         AssertSelectedAndUnlocked("city");
     }

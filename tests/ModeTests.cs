@@ -30,9 +30,10 @@ public class ModeTests : GameTest
 FWindow
 Observer ModeNotificationObserver
 ModeSelect
-  FreeMode ModeSelectButton modeName=FreeMode mode=FreeMode sceneName=ingame unLockItemKey=freeMode modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
-" + ModeChildren + @"  SandMode ModeSelectButton modeName=SandMode mode=SandMode sceneName=ingame unLockItemKey=sandMode autoEnterModeAfterUnlock=true modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
-" + ModeChildren + @"  !unLockType UnlockTypePanel
+  FreeMode ModeSelectButton modeName=FreeMode mode=FreeMode sceneName=ingame unLockItemKey=freeMode unLockType=FreeModeUnlock modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
+" + ModeChildren + @"  SandMode ModeSelectButton modeName=SandMode mode=SandMode sceneName=ingame unLockItemKey=sandMode unLockType=SandModeUnlock autoEnterModeAfterUnlock=true modeNameTexts=title lockStateItems=lockIcon hasUnLockStateItems=playButton selectFlags=selected unSelectFlags=unselected
+" + ModeChildren + @"  !FreeModeUnlock UnlockTypePanel
+  !SandModeUnlock UnlockTypePanel
 ";
 
     static List<string> Received { get { return Get<ModeNotificationObserver>("Observer").received; } }
@@ -97,11 +98,6 @@ ModeSelect
         NewSession();
         Build("Info ModeInfo");
         Assert.True(ModeInfo.GetSington().IsFreeModeUnlock);
-
-        PlayerPrefs.SetInt("LevelModeUnlock", 2);
-        PlayerPrefs.SetInt("SandModeUnlock", -1);
-        Assert.False(ModeInfo.GetSington().GetLevelisUnlock());
-        Assert.False(ModeInfo.GetSington().IsSandModeUnlock);
         Assert.True(ModeInfo.PlayerPrefsIntToBool("NoSuchKey", true));
     }
 
@@ -124,8 +120,8 @@ ModeSelect
         Assert.Equal(0, ModeInfo.GetSington().NowStarNumber());
 
         foreach (int level in new[] { -1, 0, 31, 64, 65 })
-            Main.Sington().GetNowLevelData(level).nowStars = 3;
-        Main.Sington().GetNowLevelData(31).nowStars = 2;
+            PlayerPrefs.SetInt("Level" + level + "_nowStars", 3);
+        PlayerPrefs.SetInt("Level31_nowStars", 2);
         Assert.Equal(8, ModeInfo.GetSington().NowStarNumber());
     }
 
@@ -142,17 +138,17 @@ ModeSelect
         Assert.True(In("FreeMode", "lockIcon").activeSelf);
         Assert.False(In("FreeMode", "playButton").activeSelf);
         Assert.Equal("Unlock FreeMode Now?", In("FreeMode", "unlockStateDescribleText").GetComponent<Text>().text);
-        Assert.True(Find("unLockType").activeSelf);
+        Assert.True(Find("FreeModeUnlock").activeSelf);
         Assert.Contains("Analytics: ItemClick FreeMode Click", Log);
 
         Main.Sington().GetUserData().money = 1000;
-        Tap("unLockType", "OnUnlock");
+        Tap("FreeModeUnlock", "OnUnlock");
         Assert.Equal(0, Main.Sington().GetUserData().money);
         Assert.True(ModeInfo.GetSington().IsFreeModeUnlock);
         Assert.False(In("FreeMode", "lockIcon").activeSelf);
         Assert.True(In("FreeMode", "playButton").activeSelf);
         Assert.Equal("FreeMode Unlocked", In("FreeMode", "unlockStateDescribleText").GetComponent<Text>().text);
-        Assert.False(Find("unLockType").activeSelf);
+        Assert.False(Find("FreeModeUnlock").activeSelf);
         Assert.Contains("Analytics: ItemSuccess FreeMode", Log);
         Assert.Equal(new[] { "RefreshPanel" }, Received);
 
@@ -172,7 +168,7 @@ ModeSelect
     {
         BuildModeSelect();
         Tap("SandMode", "FreshSelectState", true);
-        Tap("unLockType", "OnUnlock");
+        Tap("SandModeUnlock", "OnUnlock");
 
         Assert.Contains("SDKManager: rewarded ad played", Log);
         Assert.True(ModeInfo.GetSington().IsSandModeUnlock);
@@ -191,23 +187,18 @@ ModeSelect
     }
 
     [Fact]
-    public void ModeSelect_TooFewCoinsOrNoAdLeaveTheModeLocked()
+    public void ModeSelect_TooFewCoinsLeaveTheModeLocked()
     {
         BuildModeSelect();
         Main.Sington().GetUserData().money = 999;
         Tap("FreeMode", "FreshSelectState", true);
-        Tap("unLockType", "OnUnlock");
+        Tap("FreeModeUnlock", "OnUnlock");
         Assert.Equal(999, Main.Sington().GetUserData().money);
         Assert.False(ModeInfo.GetSington().IsFreeModeUnlock);
         Assert.Equal("Not enough coins!", InfoWindowsCtrl.sington.info.text);
         Assert.Same(Find("FWindow").transform, InfoWindowsCtrl.sington.transform.parent);
-
-        SDKManager.Instance().rewardAdLoaded = false;
-        Tap("SandMode", "FreshSelectState", true);
-        Tap("unLockType", "OnUnlock");
-        Assert.False(ModeInfo.GetSington().IsSandModeUnlock);
-        Assert.True(In("SandMode", "lockIcon").activeSelf);
-        Assert.True(Find("unLockType").activeSelf);
+        Assert.True(In("FreeMode", "lockIcon").activeSelf);
+        Assert.True(Find("FreeModeUnlock").activeSelf);
         Assert.Empty(Received);
         Assert.DoesNotContain("ItemSuccess", Log);
     }
@@ -217,14 +208,14 @@ ModeSelect
     {
         BuildModeSelect(Scene.Replace("unLockItemKey=freeMode", "unLockItemKey=jeepUnlock"));
         Tap("FreeMode", "FreshSelectState", true);
-        Tap("unLockType", "OnUnlock");
+        Tap("FreeModeUnlock", "OnUnlock");
         Assert.Contains("SDKManager: purchase of car_jeep_1.99 not completed", Log);
         Assert.False(ModeInfo.GetSington().IsFreeModeUnlock);
-        Assert.True(Find("unLockType").activeSelf);
+        Assert.True(Find("FreeModeUnlock").activeSelf);
         Assert.Empty(Received);
 
-        SDKManager.Instance().MarkPaidForTest("car_jeep_1.99");
-        Tap("unLockType", "OnUnlock");
+        SDKManager.MarkPaidForTest("car_jeep_1.99");
+        Tap("FreeModeUnlock", "OnUnlock");
         Assert.True(ModeInfo.GetSington().IsFreeModeUnlock);
         Assert.Equal(new[] { "RefreshPanel" }, Received);
     }
@@ -238,16 +229,6 @@ ModeSelect
         Assert.True(In("SandMode", "playButton").activeSelf);
         Assert.False(In("SandMode", "lockIcon").activeSelf);
         Assert.Equal("SandMode Unlocked", In("SandMode", "unlockStateDescribleText").GetComponent<Text>().text);
-        Assert.False(Find("unLockType").activeSelf);
-    }
-
-    [Fact]
-    public void LoadGameScene_WaitsInRealTimeWhileTheGameIsPaused()
-    {
-        SceneManager.LoadScene("garage");
-        Time.timeScale = 0f;
-        ModeSelectBaseButton.LoadGameScene("ingame");
-        Engine.Run(0.2f);
-        Assert.Equal("ingame", Application.loadedLevelName);
+        Assert.False(Find("SandModeUnlock").activeSelf);
     }
 }

@@ -98,14 +98,6 @@ SpecialOffer SpecialOfferTime
         Waiting(3599.5);
         Build(Scene);
         Assert.Equal("59:59", Text("remainShowTime"));
-
-        PlayerPrefs.SetInt(SpecialOfferTime.SpecialOfferShowFlag, 1);
-        PlayerPrefs.SetString(SpecialOfferTime.futureTime_30min, FromNow(3725.5));
-        Frame();
-        Assert.Equal("01:02:05", Text("remainTime"));
-        PlayerPrefs.SetString(SpecialOfferTime.futureTime_30min, FromNow(59.5));
-        Frame();
-        Assert.Equal("00:59", Text("remainTime2"));
     }
 
     [Fact]

@@ -9,19 +9,19 @@ namespace DG.Tweening
     public static class DOVirtual
     {
         /// <summary>
-        /// Runs callback once, delay seconds later: real time when ignoreTimeScale, game time
-        /// otherwise. A scene load does not cancel it.
+        /// Runs callback once, delay seconds of real time later (both callers ignore the time
+        /// scale). A scene load does not cancel it.
         /// </summary>
         public static void DelayedCall(float delay, TweenCallback callback, bool ignoreTimeScale = true)
         {
-            DelayedCallRunner.GetSington().Add(delay, callback, ignoreTimeScale);
+            DelayedCallRunner.GetSington().Add(delay, callback);
         }
     }
 
     /// <summary>
     /// Counts down the pending delayed calls; lives on its own GameObject kept across scene loads.
     /// </summary>
-    public class DelayedCallRunner : MonoBehaviour
+    internal class DelayedCallRunner : MonoBehaviour
     {
         static DelayedCallRunner runner;
 
@@ -29,7 +29,6 @@ namespace DG.Tweening
         {
             public float remain;
             public TweenCallback callback;
-            public bool ignoreTimeScale;
         }
 
         List<DelayedCall> calls = new List<DelayedCall>();
@@ -47,12 +46,11 @@ namespace DG.Tweening
             return runner;
         }
 
-        public void Add(float delay, TweenCallback callback, bool ignoreTimeScale)
+        public void Add(float delay, TweenCallback callback)
         {
             DelayedCall call = new DelayedCall();
             call.remain = delay;
             call.callback = callback;
-            call.ignoreTimeScale = ignoreTimeScale;
             calls.Add(call);
         }
 
@@ -61,7 +59,7 @@ namespace DG.Tweening
             // A copy, since a callback may schedule another call.
             foreach (DelayedCall call in calls.ToArray())
             {
-                call.remain -= call.ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;
+                call.remain -= Time.unscaledDeltaTime;
                 if (call.remain <= 0f)
                 {
                     calls.Remove(call);

@@ -21,7 +21,7 @@ namespace GameDataEditor
         /// <summary>
         /// Loads the game data file; only the first call reads it.
         /// </summary>
-        public static void Init()
+        static void Init()
         {
             if (!loaded)
             {

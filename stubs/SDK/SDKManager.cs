@@ -72,11 +72,11 @@ public class SDKManager : MonoBehaviour
     }
 
     /// <summary>
-    /// For tests only: marks an id as paid in this SDKManager, so BillItem completes it and
-    /// CheckRestoreItem restores it. The game never calls this.
+    /// For tests only: marks an id as paid in the current SDKManager, so BillItem completes it and
+    /// CheckRestoreItem restores it. Static, so that no message reaches it; the game never calls this.
     /// </summary>
-    public void MarkPaidForTest(string id)
+    public static void MarkPaidForTest(string id)
     {
-        paidForTest.Add(id);
+        Instance().paidForTest.Add(id);
     }
 }

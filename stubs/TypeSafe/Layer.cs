@@ -12,10 +12,5 @@ namespace TypeSafe
         public string Name { get; private set; }
 
         public int Index { get; private set; }
-
-        public int Mask
-        {
-            get { return 1 << Index; }
-        }
     }
 }

@@ -2,7 +2,6 @@
 // Start, Update, OnDestroy), end-of-frame destruction and copying of objects. Engine itself is the
 // host's part, not a Unity API: the host calls RunFrame to run one frame.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -40,7 +39,6 @@ namespace UnityEngine
                     Invoke(s, "Update");
             }
             Time.time += Time.deltaTime;
-            Time.unscaledTime += seconds;
             FlushDestroyed();
         }
 
@@ -65,7 +63,7 @@ namespace UnityEngine
             PlayerPrefs.DeleteAll();
             Resources.Clear();
             SceneManagement.SceneManager.Clear();
-            Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = 0;
+            Time.time = Time.deltaTime = Time.unscaledDeltaTime = 0;
             Time.timeScale = 1;
         }
 
@@ -261,16 +259,6 @@ namespace UnityEngine
                     object value = f.GetValue(c);
                     if (value is Object o && map.TryGetValue(o, out Object mapped))
                         f.SetValue(c, mapped);
-                    else if (value is Events.UnityEventBase)
-                        f.SetValue(c, Activator.CreateInstance(value.GetType()));
-                    else if (value is IList list && !(value is Array) && f.FieldType.IsGenericType
-                        && typeof(Object).IsAssignableFrom(f.FieldType.GetGenericArguments()[0]))
-                    {
-                        IList newList = (IList)Activator.CreateInstance(f.FieldType);
-                        foreach (object item in list)
-                            newList.Add(item is Object io && map.TryGetValue(io, out Object m) ? m : item);
-                        f.SetValue(c, newList);
-                    }
                 }
             }
         }

@@ -1,7 +1,8 @@
 // The stand-in's plain form of a Unity prefab or scene: a layout file, one GameObject a line, two
 // spaces of indent per level of children, then the components by class name and field=value pairs.
 // Unset reference fields are joined to the object named like the field, as the editor would have
-// stored them. Not a Unity API: Resources.Load reads .prefab files with it and the host its scene.
+// stored them; a UnityEvent field takes a persistent listener, object.method. Not a Unity API:
+// Resources.Load reads .prefab files with it and the host its scene.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -89,6 +90,20 @@ namespace UnityEngine
                         foreach (string n in value.Split(','))
                             list.Add(Reference(FindNamed(go, n, all), item));
                         set(list);
+                    });
+                }
+                else if (typeof(Events.UnityEvent).IsAssignableFrom(type))
+                {
+                    // A persistent listener, as the editor stores it: object.method, called on that
+                    // object when the event is invoked. The SDK's callbacks are for the SDK alone.
+                    int dot = value.LastIndexOf('.');
+                    string method = value.Substring(dot + 1);
+                    if (SDKComponent.IsCallback(method))
+                        throw new ArgumentException(method + " is the SDK's callback: only the SDK calls it");
+                    references.Add(() =>
+                    {
+                        GameObject target = FindNamed(go, value.Substring(0, dot), all);
+                        ((Events.UnityEvent)field.GetValue(c)).AddListener(() => target.SendMessage(method));
                     });
                 }
                 else if (type.IsEnum)

@@ -47,8 +47,8 @@ namespace UnityEngine
         public static void DeleteAll() { values.Clear(); }
     }
 
-    /// <summary>The Resources folder beside the program: .prefab layout files give prefabs, text and
-    /// JSON files give TextAssets, and the missing art is a blank placeholder.</summary>
+    /// <summary>The Resources folder beside the program: .prefab layout files give prefabs,
+    /// .json files give TextAssets, and the missing art is a blank placeholder.</summary>
     public static class Resources
     {
         static readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
@@ -71,14 +71,8 @@ namespace UnityEngine
             string file = Path.Combine(AppContext.BaseDirectory, "Resources", path);
             if ((type == typeof(Object) || type == typeof(GameObject)) && File.Exists(file + ".prefab"))
                 asset = Layout.BuildPrefab(File.ReadAllText(file + ".prefab"));
-            else if (type == typeof(Object) || type == typeof(TextAsset))
-            {
-                foreach (string f in new[] { file + ".json", file + ".txt", file })
-                {
-                    if (asset == null && File.Exists(f))
-                        asset = new TextAsset(File.ReadAllText(f));
-                }
-            }
+            else if ((type == typeof(Object) || type == typeof(TextAsset)) && File.Exists(file + ".json"))
+                asset = new TextAsset(File.ReadAllText(file + ".json"));
             else if (type == typeof(Sprite) || type == typeof(Texture2D))
                 asset = (Object)Activator.CreateInstance(type);
             if (asset == null)

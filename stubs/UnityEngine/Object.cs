@@ -49,11 +49,6 @@ namespace UnityEngine
             return base.GetHashCode();
         }
 
-        public override string ToString()
-        {
-            return name + " (" + GetType().Name + ")";
-        }
-
         public static T Instantiate<T>(T original) where T : Object
         {
             return (T)Instantiate((Object)original);
@@ -61,16 +56,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            if (original is GameObject go)
-                return Cloner.Clone(go);
-            if (original is Component c)
-            {
-                GameObject copy = Cloner.Clone(c.gameObject);
-                return copy.components[c.gameObject.components.IndexOf(c)];
-            }
-            Object asset = (Object)original.MemberwiseClone();
-            asset.name = original.name + "(Clone)";
-            return asset;
+            return Cloner.Clone((GameObject)original);
         }
 
         public static void Destroy(Object obj)
@@ -81,19 +67,12 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
-            if (go != null)
-                go.transform.root.gameObject.keptOnLoad = true;
+            ((GameObject)target).transform.root.gameObject.keptOnLoad = true;
         }
 
         public static T FindObjectOfType<T>() where T : Object
         {
             return FindObjectsOfType<T>(false).FirstOrDefault();
-        }
-
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            return FindObjectsOfType<T>(false);
         }
 
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object

@@ -1,7 +1,6 @@
 // Stand-in for UnityEngine.UI's Text, Image and Button and UnityEngine.Events' UnityEvent: plain
 // components that hold what a screen would draw. Nothing is rendered.
 using System.Collections.Generic;
-using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
@@ -19,7 +18,6 @@ namespace UnityEngine.UI
 
     public class Button : MonoBehaviour
     {
-        public UnityEvent onClick = new UnityEvent();
     }
 }
 
@@ -27,10 +25,8 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
 
-    public abstract class UnityEventBase { }
-
     [System.Serializable]
-    public class UnityEvent : UnityEventBase
+    public class UnityEvent
     {
         readonly List<UnityAction> listeners = new List<UnityAction>();
 

@@ -1,5 +1,4 @@
-// Stand-in for the eeGames Widget package's WidgetManager: pushes a widget's prefab from Resources onto a stack of shown widgets.
-using System.Collections.Generic;
+// Stand-in for the eeGames Widget package's WidgetManager: shows a widget's prefab from Resources.
 using UnityEngine;
 
 namespace eeGames.Widget
@@ -12,8 +11,6 @@ namespace eeGames.Widget
     public class WidgetManager : MonoBehaviour
     {
         static WidgetManager instance;
-
-        Stack<GameObject> shown = new Stack<GameObject>();
 
         public static WidgetManager Instance
         {
@@ -36,8 +33,7 @@ namespace eeGames.Widget
         /// </summary>
         public void Push(WidgetName name, bool hideOld, bool playAnimation)
         {
-            GameObject widget = (GameObject)Instantiate(Resources.Load(name.ToString()));
-            shown.Push(widget);
+            Instantiate(Resources.Load(name.ToString()));
         }
     }
 }
