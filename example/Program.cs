@@ -29,9 +29,9 @@ static class Program
             Console.WriteLine("> " + line.Trim());
             if (words[0] == "look")
                 Look();
-            else if (words[0] == "wait" && words.Length == 2)
-                Engine.Run(float.Parse(words[1], CultureInfo.InvariantCulture));
-            else if (words.Length >= 2)
+            else if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
+                Engine.Run(seconds);
+            else if (words.Length >= 2 && words[0] != "wait")
                 Send(words[0], words[1], words.Length == 3 ? words[2] : null);
             else
                 Console.WriteLine("Commands: <object> <method> [value], wait <seconds>, look");

@@ -41,4 +41,15 @@ public class GetRewardAnim : MonoBehaviour
             }
         }
     }
+
+    void OnDestroy()
+    {
+        // A scene change before the end still runs the callbacks, so no reward is lost.
+        Action done = onDone;
+        onDone = null;
+        if (done != null)
+        {
+            done();
+        }
+    }
 }

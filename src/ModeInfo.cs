@@ -32,9 +32,9 @@ public class ModeInfo : MonoBehaviour
         }
         set
         {
-            // Nothing is written and no "SetModeUIState" is posted when the value equals the last
-            // one read or set.
-            if (_gameMode != value)
+            // Nothing is written and no "SetModeUIState" is posted when the value equals the stored
+            // mode.
+            if (gameMode != value)
             {
                 _gameMode = value;
                 PlayerPrefs.SetInt(nowModeKey, (int)value);

@@ -81,6 +81,11 @@ ModeSelect
         info.gameMode = NowGameMode.FreeMode;
         Assert.Equal(new[] { "SetModeUIState", "SetModeUIState" }, Received);
         Assert.Equal((int)NowGameMode.FreeMode, PlayerPrefs.GetInt("NowMode"));
+
+        // A set before any read compares with the stored mode.
+        NewSession();
+        ModeInfo.GetSington().gameMode = NowGameMode.LevelMode;
+        Assert.Equal(NowGameMode.LevelMode, ModeInfo.GetSington().gameMode);
     }
 
     [Fact]

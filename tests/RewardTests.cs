@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -49,6 +50,11 @@ FlyReward FlyRewardsDemo FlyRewardControl moneySoundEffect=Coins
         Assert.Equal(260, User.money);
         Assert.Equal(1, Count(Log, "MasterAudio.PlaySound: Coins"));
         Assert.False(Find("moneyRewarAnim").activeSelf);
+
+        Tap("FlyReward", "AddMoney", 40);
+        SceneManager.LoadScene("ingame");
+        Engine.RunFrame(1f / 30f);
+        Assert.Equal(300, User.money);
     }
 
     [Fact]

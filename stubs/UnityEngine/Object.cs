@@ -264,7 +264,17 @@ namespace UnityEngine
                         continue;
                     received++;
                     ParameterInfo[] parameters = method.GetParameters();
-                    object[] args = parameters.Length == 0 ? null : new[] { Convert(value, parameters[0].ParameterType) };
+                    object[] args;
+                    try
+                    {
+                        args = parameters.Length == 0 ? null : new[] { Convert(value, parameters[0].ParameterType) };
+                    }
+                    catch (Exception e)
+                    {
+                        // A value the method cannot take is logged, as Unity does, and not passed.
+                        Debug.LogError(e.Message);
+                        continue;
+                    }
                     Engine.Call(c, method, args);
                 }
             }
