@@ -33,4 +33,15 @@ public class DialogPanel : MonoBehaviour
             ok();
         }
     }
+
+    void OnDestroy()
+    {
+        // A scene change before OK still runs the action, so what the message told of is given.
+        Action ok = onOk;
+        onOk = null;
+        if (ok != null)
+        {
+            ok();
+        }
+    }
 }

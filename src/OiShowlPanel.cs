@@ -122,6 +122,8 @@ public class OiShowlPanel : MonoBehaviour
             pesentText.text = "∞";
             pesentImage.ChangeValue(1);
             realMoneyBuy_OilFlag.enabled = false;
+            // No later frame refreshes the warning, so it is cleared here.
+            ToggleWarning(false);
         }
     }
 

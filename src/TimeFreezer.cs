@@ -28,4 +28,10 @@ public class TimeFreezer : MonoBehaviour
             frozen = false;
         }
     }
+
+    void OnDestroy()
+    {
+        // A window that goes while open, as at a scene change, gives the time back.
+        UnFreezeTime();
+    }
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 public class AdTests : GameTest
@@ -47,6 +48,11 @@ WatchAdButton WatchAdButtonWithTwoStates
         Assert.False(Find("window").activeSelf);
         Assert.Equal(0.5f, Time.timeScale);
         Assert.True(Time.time > frozenAt);
+
+        Tap("NoReward", "Open");
+        SceneManager.LoadScene("ingame");
+        Engine.RunFrame(1f / 30f);
+        Assert.Equal(0.5f, Time.timeScale);
     }
 
     [Fact]

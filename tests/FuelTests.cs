@@ -107,14 +107,14 @@ OilPanel OiShowlPanel warningSoundName=OilWarning
     public void UnlimitedFuelComesOnlyFromPaidStoreAnswerAndShowsInfinity()
     {
         Drive(NowGameMode.FreeMode);
-        User.gameOil = 40;
+        User.gameOil = 2;
         Build(Panel);
         Tap("OilPanel", "OnBuyOil");
 
         Tap("OilAddCanvas(Clone)", "OnBuyForEverOil");
         Assert.Contains("SDKManager: purchase of forever_oil not completed", Log);
         Assert.False(OilAddCanvas.isForEverOil());
-        Assert.Equal("40%", Text("pesentText"));
+        Assert.Equal("2%", Text("pesentText"));
 
         SDKManager.MarkPaidForTest("forever_oil");
         Tap("OilAddCanvas(Clone)", "OnBuyForEverOil");
@@ -122,6 +122,7 @@ OilPanel OiShowlPanel warningSoundName=OilWarning
         Assert.Equal(1f, Get<Image>("pesentImage").fillAmount);
         Assert.False(Find("button").activeSelf);
         Assert.False(Get<Image>("realMoneyBuy_OilFlag").enabled);
+        Assert.False(Find("oilImageUiTween").activeSelf);
 
         SceneManager.LoadScene("garage");
         Build(Panel);

@@ -31,6 +31,12 @@ FlyReward FlyRewardsDemo FlyRewardControl moneySoundEffect=Coins
         Tap("dialogPanel_FlyReward", "OnOk");
         Assert.False(Find("dialogPanel_FlyReward").activeSelf);
         Assert.Equal(100f, User.gameOil);
+
+        User.gameOil = 30;
+        Tap("FlyRewardsAciton", "OnClick");
+        SceneManager.LoadScene("ingame");
+        Engine.RunFrame(1f / 30f);
+        Assert.Equal(100f, User.gameOil);
     }
 
     [Fact]
