@@ -25,18 +25,18 @@ public class DialogPanel : MonoBehaviour
     public void OnOk()
     {
         gameObject.SetActive(false);
-        // Cleared before the call, so the action runs only once.
-        Action ok = onOk;
-        onOk = null;
-        if (ok != null)
-        {
-            ok();
-        }
+        RunOk();
     }
 
     void OnDestroy()
     {
         // A scene change before OK still runs the action, so what the message told of is given.
+        RunOk();
+    }
+
+    void RunOk()
+    {
+        // Cleared before the call, so the action runs only once.
         Action ok = onOk;
         onOk = null;
         if (ok != null)

@@ -33,18 +33,18 @@ public class GetRewardAnim : MonoBehaviour
         {
             playing = false;
             gameObject.SetActive(false);
-            Action done = onDone;
-            onDone = null;
-            if (done != null)
-            {
-                done();
-            }
+            RunDone();
         }
     }
 
     void OnDestroy()
     {
         // A scene change before the end still runs the callbacks, so no reward is lost.
+        RunDone();
+    }
+
+    void RunDone()
+    {
         Action done = onDone;
         onDone = null;
         if (done != null)
