@@ -40,8 +40,8 @@ public class SpecialOfferTime : MonoBehaviour
 		{
 			PlayerPrefs.SetInt("fristStart_SpecialOffer", 1);
 			PlayerPrefs.SetInt(SpecialOfferShowFlag, 0);
-			PlayerPrefs.SetString(lastRemainTime, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + (double)waitTime).ToString());
-			PlayerPrefs.SetString(futureTime_30min, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + (double)showTime).ToString());
+			PlayerPrefs.SetString(lastRemainTime, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + waitTime).ToString());
+			PlayerPrefs.SetString(futureTime_30min, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + showTime).ToString());
 		}
 		_lastRemainTime = double.Parse(PlayerPrefs.GetString(lastRemainTime));
 	}
@@ -51,7 +51,7 @@ public class SpecialOfferTime : MonoBehaviour
 		if (CanUpdateTime())
 		{
 			hideSpecialOffer();
-			float time = (float)(_lastRemainTime - (double)(DateTime.Now.DayOfYear * 86400) - DateTime.Now.TimeOfDay.TotalSeconds);
+			float time = (float)(_lastRemainTime - DateTime.Now.DayOfYear * 86400 - DateTime.Now.TimeOfDay.TotalSeconds);
 			if (remainShowTime != null)
 			{
 				SetTime(remainShowTime, time);
@@ -63,18 +63,18 @@ public class SpecialOfferTime : MonoBehaviour
 				PlayerPrefs.SetInt(SpecialOfferShowFlag, 1);
 				// The next hidden deadline skips the coming showing period. With waitTime 3600 and
 				// showTime 1800, it lands 5400 s from now and the panel shows for the first 1800.
-				PlayerPrefs.SetString(lastRemainTime, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + (double)showTime + (double)waitTime).ToString());
+				PlayerPrefs.SetString(lastRemainTime, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + showTime + waitTime).ToString());
 				_lastRemainTime = double.Parse(PlayerPrefs.GetString(lastRemainTime));
-				PlayerPrefs.SetString(futureTime_30min, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + (double)showTime).ToString());
+				PlayerPrefs.SetString(futureTime_30min, (DateTime.Now.DayOfYear * 86400 + DateTime.Now.TimeOfDay.TotalSeconds + showTime).ToString());
 			}
 		}
 		else
 		{
 			showSpecialOffer();
-			float time2 = (float)(double.Parse(PlayerPrefs.GetString(futureTime_30min)) - (double)(DateTime.Now.DayOfYear * 86400) - DateTime.Now.TimeOfDay.TotalSeconds);
-			SetTime(remainTime, time2);
-			SetTime(remainTime2, time2);
-			if (time2 <= 0f || time2 > 86400f)
+			float time = (float)(double.Parse(PlayerPrefs.GetString(futureTime_30min)) - DateTime.Now.DayOfYear * 86400 - DateTime.Now.TimeOfDay.TotalSeconds);
+			SetTime(remainTime, time);
+			SetTime(remainTime2, time);
+			if (time <= 0f || time > 86400f)
 			{
 				// Returns to the waiting branch. lastRemainTime was already set when showing
 				// began.
@@ -108,18 +108,18 @@ public class SpecialOfferTime : MonoBehaviour
 
 	public void showSpecialOffer()
 	{
-		if (base.transform.localScale != Vector3.one)
+		if (transform.localScale != Vector3.one)
 		{
-			base.transform.localScale = Vector3.one;
+			transform.localScale = Vector3.one;
 		}
 	}
 
 	public void hideSpecialOffer()
 	{
 		// OnClose runs only when the scale changes, not every frame.
-		if (base.transform.localScale != Vector3.zero)
+		if (transform.localScale != Vector3.zero)
 		{
-			base.transform.localScale = Vector3.zero;
+			transform.localScale = Vector3.zero;
 			OnClose();
 		}
 	}
@@ -159,9 +159,9 @@ public class SpecialOfferTime : MonoBehaviour
 		// becomes "01:02:05". TimeSpan.Hours drops whole days.
 		if (time < 3600f)
 		{
-			int num = (int)(time / 60f);
-			int num2 = (int)(time - (float)(num * 60));
-			result = num.ToString("00") + ":" + num2.ToString("00");
+			int minutes = (int)(time / 60f);
+			int seconds = (int)(time - minutes * 60);
+			result = minutes.ToString("00") + ":" + seconds.ToString("00");
 		}
 		else
 		{
@@ -178,7 +178,6 @@ public class SpecialOfferTime : MonoBehaviour
 			epochStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 			hasInitEpochStart = true;
 		}
-		int result = (int)(DateTime.UtcNow - epochStart).TotalSeconds;
-		return result;
+		return (int)(DateTime.UtcNow - epochStart).TotalSeconds;
 	}
 }
