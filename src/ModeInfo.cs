@@ -82,13 +82,11 @@ public class ModeInfo : MonoBehaviour
     {
         // Keys that were never stored read as 0, so before any StoreCarPosition this returns
         // Vector3.zero.
-        Vector3 tempVector = new Vector3(PlayerPrefs.GetFloat(carPosition_X), PlayerPrefs.GetFloat(carPosition_Y), PlayerPrefs.GetFloat(carPosition_Z));
-        return tempVector;
+        return new Vector3(PlayerPrefs.GetFloat(carPosition_X), PlayerPrefs.GetFloat(carPosition_Y), PlayerPrefs.GetFloat(carPosition_Z));
     }
     public Vector3 oldCarAngle()
     {
-        Vector3 tempVector = new Vector3(PlayerPrefs.GetFloat(carAngle_X), PlayerPrefs.GetFloat(carAngle_Y), PlayerPrefs.GetFloat(carAngle_Z));
-        return tempVector;
+        return new Vector3(PlayerPrefs.GetFloat(carAngle_X), PlayerPrefs.GetFloat(carAngle_Y), PlayerPrefs.GetFloat(carAngle_Z));
     }
     void Start()
     {

@@ -200,7 +200,7 @@ public class OiShowlPanel : MonoBehaviour
 
     public void OnBuyOil()
     {
-        GameObject oilAddCavnasObj = (GameObject)GameObject.Instantiate(Resources.Load("OilAddCanvas"));
+        GameObject.Instantiate(Resources.Load("OilAddCanvas"));
         if (isIngame)
         {
             oilImageUiTween.SetShow();

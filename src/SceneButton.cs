@@ -49,7 +49,7 @@ public class SceneButton :SDKComponent
         //View
         view.sprite = Resources.Load<Sprite>("Icon/" + data.viewImage);
         // The label shows only the coin price; the cost itself is checked in BuyYes.
-        needCoin.text = "" + "" + data.money;
+        needCoin.text = "" + data.money;
         //看廣告
         if (data.usd == "WatchAD")
         {
